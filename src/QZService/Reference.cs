@@ -82,4 +82,140 @@ namespace Extrator.QZService {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/SendEmail", ReplyAction="*")]
         Extrator.QZService.SendEmailResponse SendEmail(Extrator.QZService.SendEmailRequest request);
     }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class HelloWorldRequest {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class HelloWorldResponse {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetAdvListRequest {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetAdvListResponse {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetThumbnailGeneratorAdsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetThumbnailGeneratorAds", Namespace="http://tempuri.org/", Order=0)]
+        public Extrator.QZService.GetThumbnailGeneratorAdsRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class GetThumbnailGeneratorAdsRequestBody {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetThumbnailGeneratorAdsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetThumbnailGeneratorAdsResponse", Namespace="http://tempuri.org/", Order=0)]
+        public Extrator.QZService.GetThumbnailGeneratorAdsResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class GetThumbnailGeneratorAdsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string GetThumbnailGeneratorAdsResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class FeedbackRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="Feedback", Namespace="http://tempuri.org/", Order=0)]
+        public Extrator.QZService.FeedbackRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class FeedbackRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string email;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string message;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class FeedbackResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FeedbackResponse", Namespace="http://tempuri.org/", Order=0)]
+        public Extrator.QZService.FeedbackResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class FeedbackResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public bool FeedbackResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SendEmailRequest {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SendEmailResponse {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class QZServiceSoapClient : System.ServiceModel.ClientBase<Extrator.QZService.QZServiceSoap> {
+        
+        public QZServiceSoapClient() {
+        }
+        
+        public QZServiceSoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public string GetThumbnailGeneratorAds() {
+            Extrator.QZService.GetThumbnailGeneratorAdsRequest inValue = new Extrator.QZService.GetThumbnailGeneratorAdsRequest();
+            inValue.Body = new Extrator.QZService.GetThumbnailGeneratorAdsRequestBody();
+            Extrator.QZService.GetThumbnailGeneratorAdsResponse retVal = base.Channel.GetThumbnailGeneratorAds(inValue);
+            return retVal.Body.GetThumbnailGeneratorAdsResult;
+        }
+        
+        public bool Feedback(string email, string message) {
+            Extrator.QZService.FeedbackRequest inValue = new Extrator.QZService.FeedbackRequest();
+            inValue.Body = new Extrator.QZService.FeedbackRequestBody();
+            inValue.Body.email = email;
+            inValue.Body.message = message;
+            Extrator.QZService.FeedbackResponse retVal = base.Channel.Feedback(inValue);
+            return retVal.Body.FeedbackResult;
+        }
+    }
 }

@@ -1,0 +1,12 @@
+namespace Extrator
+{
+    using System.Windows;
+
+    public partial class BuyMeBeerNotification : Window
+    {
+        public BuyMeBeerNotification()
+        {
+            InitializeComponent();
+        }
+    }
+}
