@@ -63,7 +63,7 @@ namespace Extrator
 
         private void GetExpressionList()
         {
-            string expUrl = "http://www.regexlist.example/File/RegularExpression.xml";
+            string expUrl = System.Configuration.ConfigurationManager.AppSettings["ExpressionListUrl"];
             List<Expression> lstExpression = new List<Expression>();
             Expression expression = null;
 
