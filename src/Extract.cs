@@ -101,8 +101,16 @@ namespace Extrator
             MatchCollection m; 
             // Each match is appended with a trailing CRLF, so the output always ends with a line
             // break when anything matched. The pattern comes straight from the preset list or the
-            // custom box, and an invalid one throws ArgumentException here.
-            m = Regex.Matches(txtInput.Text, RegexPattern, RegexOptions.IgnoreCase); 
+            // custom box, and an invalid one is shown in an error box and nothing is extracted.
+            try
+            {
+                m = Regex.Matches(txtInput.Text, RegexPattern, RegexOptions.IgnoreCase); 
+            }
+            catch (ArgumentException ex)
+            {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButton.OK, MessageBoxImage.Hand);
+                return;
+            }
             foreach (Match match in m)
             {
                 txtOutput.Text += match.ToString() + "\r\n";
@@ -222,6 +230,7 @@ namespace Extrator
         {
             QZServiceSoapClient qzProxy = new QZServiceSoapClient();
             string strAdvURL = qzProxy.GetThumbnailGeneratorAds();
+            qzProxy.Close();
             // The service reply is split on '$' into image URL then link URL. A reply without a
             // '$' leaves only one element, and reading the second one throws
             // IndexOutOfRangeException.
@@ -275,6 +284,7 @@ namespace Extrator
                 sb.AppendLine(txtMessage.Text);
 
                 bool isSuccess = proxy.Feedback(txtEmail.Text, sb.ToString());
+                proxy.Close();
 
                 if (!isSuccess)
                 {
@@ -283,12 +293,11 @@ namespace Extrator
                 else
                 {
                     MessageBox.Show(Message.ThankYou, "Thank You", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+                    // The message box is cleared only after a successful send.
+                    txtMessage.Text = string.Empty;
                 }
             }
 
-            // The message box is cleared on failure and on validation errors too, not only after a
-            // successful send.
-            txtMessage.Text = string.Empty;
             this.Cursor = Cursors.Arrow;
             btnSendMail.IsEnabled = true;
         }
