@@ -50,7 +50,7 @@ namespace Extrator
 
             // This matches the XAML default where radDefault is checked: the preset combo is shown
             // and the custom box is hidden.
-            DIsplayVisibility(Visibility.Visible, Visibility.Collapsed);
+            DisplayVisibility(Visibility.Visible, Visibility.Collapsed);
         }
 
         private void Custom()
@@ -152,11 +152,11 @@ namespace Extrator
             {
                 // In a shared GroupName only the newly checked button raises Checked, so the else
                 // branch here and in radDefault_Checked runs only if IsChecked is already false.
-                DIsplayVisibility(Visibility.Collapsed, Visibility.Visible);
+                DisplayVisibility(Visibility.Collapsed, Visibility.Visible);
             }
             else
             {
-                DIsplayVisibility(Visibility.Visible, Visibility.Collapsed);
+                DisplayVisibility(Visibility.Visible, Visibility.Collapsed);
             }
         }
 
@@ -164,18 +164,18 @@ namespace Extrator
         {
             if (radDefault.IsChecked.Value)
             {
-                DIsplayVisibility(Visibility.Visible, Visibility.Collapsed);
+                DisplayVisibility(Visibility.Visible, Visibility.Collapsed);
             }
             else
             {
-                DIsplayVisibility(Visibility.Collapsed, Visibility.Visible);
+                DisplayVisibility(Visibility.Collapsed, Visibility.Visible);
             }
         }
 
-        void DIsplayVisibility(Visibility isDefaultRadChecked, Visibility isCustomRadChecked)
+        void DisplayVisibility(Visibility cbxTypeVisibility, Visibility txtCustomVisibility)
         {
-            cbxType.Visibility = isDefaultRadChecked;
-            txtCustom.Visibility = isCustomRadChecked;
+            cbxType.Visibility = cbxTypeVisibility;
+            txtCustom.Visibility = txtCustomVisibility;
         }
         #endregion
 
