@@ -43,7 +43,7 @@ namespace Extrator
             GetAds();
 
             this.Loaded += new RoutedEventHandler(On_UIReady);
-            this.Closing += new CancelEventHandler(ThumbnailConverter_Closing);
+            this.Closing += new CancelEventHandler(Extract_Closing);
             this.radDefault.Checked += new RoutedEventHandler(radDefault_Checked);
             this.radCustom.Checked += new RoutedEventHandler(radCustom_Checked);
             this.btnExtract.Click += new RoutedEventHandler(btnExtract_Click);
@@ -193,7 +193,7 @@ namespace Extrator
             pnlYounexus.Children.Add(yadWndHost);
         }
 
-        private void ThumbnailConverter_Closing(object sender, CancelEventArgs e)
+        private void Extract_Closing(object sender, CancelEventArgs e)
         {
             BuyMeBeerNotification BMBNotification = new BuyMeBeerNotification();
             // The notification is modal and shown on every close, so the window only finishes
