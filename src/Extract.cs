@@ -121,8 +121,7 @@ namespace Extrator
         {
             if (cbxType.SelectedItem != null)
             {
-                string strRegExpression = ((Expression)cbxType.SelectedItem).RegularExpression;
-                ExtractExpression(strRegExpression);
+                ExtractExpression(((Expression)cbxType.SelectedItem).RegularExpression);
             }
 
         }
@@ -206,8 +205,7 @@ namespace Extrator
         private void btnAds_Click(object sender, RoutedEventArgs e)
         {
             this.Cursor = Cursors.Wait;
-            Button btnClick = (Button)sender;
-            string strURL = btnClick.Tag.ToString();
+            string strURL = ((Button)sender).Tag.ToString();
 
             Uri adUri;
             // Only absolute http or https links are opened. Any other tag value is ignored, and
@@ -278,9 +276,8 @@ namespace Extrator
                 QZServiceSoapClient proxy = new QZServiceSoapClient();
                 // The sender's address is sent twice: as its own argument and as the first line of
                 // the message body.
-                string str = "From : " + txtEmail.Text;
                 StringBuilder sb = new StringBuilder();
-                sb.AppendLine(str);
+                sb.AppendLine("From : " + txtEmail.Text);
                 sb.AppendLine(txtMessage.Text);
 
                 bool isSuccess = proxy.Feedback(txtEmail.Text, sb.ToString());
